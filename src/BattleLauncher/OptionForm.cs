@@ -45,8 +45,10 @@ namespace BattleLauncher
 
         private void Option_Ok_Click(object sender, EventArgs e)
         {
-            SaveOption();
-            this.Close();
+            if (SaveOption())
+                this.Close();
+            else
+                MessageBox.Show("옵션을 저장하지 못했습니다.\n" + m_strOptionFileName);
         }
 
         private void Option_Cancel_Click(object sender, EventArgs e)
@@ -186,15 +188,16 @@ namespace BattleLauncher
             iPostBlur.Replace(iPostBlur.ToString(), "0", 0, 1);
         }
 
-        // 실제 옵션 저장
-        public void SaveOption()
+        // 실제 옵션 저장 (하나라도 못 쓰면 false)
+        public bool SaveOption()
         {
-            OptionForm.IniControl.WritePrivateProfileString("Option", "FullScreen", iFullScreen, m_strOptionFileName);
-            OptionForm.IniControl.WritePrivateProfileString("Option", "ShaderQuality", iShaderQuality, m_strOptionFileName);
-            OptionForm.IniControl.WritePrivateProfileString("Option", "MasterVolume", iMasterVolume, m_strOptionFileName);
-            OptionForm.IniControl.WritePrivateProfileString("Option", "Shadow", iShadow, m_strOptionFileName);
-            OptionForm.IniControl.WritePrivateProfileString("Option", "PostBloom", iPostBloom, m_strOptionFileName);
-            OptionForm.IniControl.WritePrivateProfileString("Option", "PostBlur", iPostBlur, m_strOptionFileName);
+            bool bSaved = OptionForm.IniControl.WritePrivateProfileString("Option", "FullScreen", iFullScreen, m_strOptionFileName);
+            bSaved &= OptionForm.IniControl.WritePrivateProfileString("Option", "ShaderQuality", iShaderQuality, m_strOptionFileName);
+            bSaved &= OptionForm.IniControl.WritePrivateProfileString("Option", "MasterVolume", iMasterVolume, m_strOptionFileName);
+            bSaved &= OptionForm.IniControl.WritePrivateProfileString("Option", "Shadow", iShadow, m_strOptionFileName);
+            bSaved &= OptionForm.IniControl.WritePrivateProfileString("Option", "PostBloom", iPostBloom, m_strOptionFileName);
+            bSaved &= OptionForm.IniControl.WritePrivateProfileString("Option", "PostBlur", iPostBlur, m_strOptionFileName);
+            return bSaved;
         }
 
         // 옵션 파일 로드

@@ -1,4 +1,7 @@
+using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace BattleLauncher.Tests
@@ -89,6 +92,35 @@ namespace BattleLauncher.Tests
 
                 Assert.True(optionForm.IsDisposed);
                 Assert.Contains(setting + "=" + after + "\n", File.ReadAllText(folder.OptionFile));
+            }
+        }
+
+        [Fact]
+        public void Ok_WhenOptionFileCannotBeWritten_StaysOpen()
+        {
+            using (GameFolder folder = new GameFolder())
+            {
+                Directory.CreateDirectory(folder.OptionFile);
+                OptionForm optionForm = Open();
+                Form message = null;
+                EventHandler idle = (sender, e) =>
+                {
+                    message = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal && form.Visible);
+                    message?.Close();
+                };
+                Application.Idle += idle;
+                try
+                {
+                    GameFolder.Click(optionForm, "Option_Ok");
+                }
+                finally
+                {
+                    Application.Idle -= idle;
+                }
+
+                Assert.NotNull(message);
+                Assert.False(optionForm.IsDisposed);
+                optionForm.Close();
             }
         }
 

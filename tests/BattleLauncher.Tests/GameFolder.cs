@@ -35,6 +35,31 @@ namespace BattleLauncher.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        // action 중에 뜬 모달 창을 찾아 닫고 돌려준다
+        public static T CloseModal<T>(Action action) where T : Form
+        {
+            T shown = null;
+            EventHandler idle = null;
+            idle = (sender, e) =>
+            {
+                shown = Application.OpenForms.OfType<T>().FirstOrDefault(form => form.Modal && form.Visible);
+                if (shown == null)
+                    return;
+                Application.Idle -= idle;
+                shown.Close();
+            };
+            Application.Idle += idle;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Application.Idle -= idle;
+            }
+            return shown;
+        }
+
         // 설정 이름으로 시작하는 체크 박스 중 표시된 것
         public static string Marked(Form form, string setting)
         {

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
-using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
 using Xunit;
 
 namespace BattleLauncher.Tests
@@ -34,19 +32,7 @@ namespace BattleLauncher.Tests
                 File.WriteAllText(folder.OptionFile, "[Option]\nFullScreen=0\n");
                 LauncherMain launcherMain = new LauncherMain();
                 launcherMain.Show();
-                OptionForm shown = null;
-                EventHandler idle = null;
-                idle = (sender, e) =>
-                {
-                    shown = Application.OpenForms.OfType<OptionForm>().FirstOrDefault(form => form.Modal && form.Visible);
-                    if (shown == null)
-                        return;
-                    Application.Idle -= idle;
-                    shown.Close();
-                };
-                Application.Idle += idle;
-
-                GameFolder.Click(launcherMain, "Main_Option");
+                OptionForm shown = GameFolder.CloseModal<OptionForm>(() => GameFolder.Click(launcherMain, "Main_Option"));
 
                 Assert.Equal("FullScreen_Off", GameFolder.Marked(shown, "FullScreen"));
                 launcherMain.Close();

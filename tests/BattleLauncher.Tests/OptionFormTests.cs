@@ -1,6 +1,4 @@
-using System;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -102,21 +100,7 @@ namespace BattleLauncher.Tests
             {
                 Directory.CreateDirectory(folder.OptionFile);
                 OptionForm optionForm = Open();
-                Form message = null;
-                EventHandler idle = (sender, e) =>
-                {
-                    message = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Modal && form.Visible);
-                    message?.Close();
-                };
-                Application.Idle += idle;
-                try
-                {
-                    GameFolder.Click(optionForm, "Option_Ok");
-                }
-                finally
-                {
-                    Application.Idle -= idle;
-                }
+                Form message = GameFolder.CloseModal<Form>(() => GameFolder.Click(optionForm, "Option_Ok"));
 
                 Assert.NotNull(message);
                 Assert.False(optionForm.IsDisposed);
